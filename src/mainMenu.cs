@@ -4,6 +4,7 @@ public class mainMenu : MonoBehaviour {
 
 	public Camera MainCam;
 	private string hitObjName;
+	private Renderer playRenderer;
 	// Use this for initialization
 	void Start () {
 	
@@ -48,7 +49,8 @@ public class mainMenu : MonoBehaviour {
 				hitObjName = hit.collider.name;
 				switch(hitObjName){
 				case "PlayBtn":
-					hit.collider.renderer.material.SetColor("mainColor", Color.red);
+					playRenderer = hit.collider.renderer;
+					playRenderer.material.color = Color.red;
 					break;
 				case "CreditsBtn":
 					break;
@@ -66,7 +68,9 @@ public class mainMenu : MonoBehaviour {
 	}
 	
 	private void OriginalTextures(){
-
+		if (playRenderer != null) {
+			playRenderer.material.color = Color.white;
+		}
 	}
 	
 }
