@@ -53,6 +53,9 @@ public class GoogleMobileAdsScript : MonoBehaviour {
 	public static void RequestInterstitial () {
 	
 		string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID";
+		if (interstitial != null) {
+			interstitial.Destroy ();
+		}
 		interstitial = new InterstitialAd (adUnitId);
 		interstitial.LoadAd (createAdRequest ());
 	}

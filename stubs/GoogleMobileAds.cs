@@ -78,4 +78,7 @@ public class InterstitialAd {
 		loaded = false;
 		Console.WriteLine ("interstitial shown");
 	}
+
+	public void Destroy () {
+	}
 }
